@@ -134,18 +134,6 @@ namespace AbsCompleteTest.GinaBaseSvc {
         public BaseServiceVPClient() {
         }
         
-        public BaseServiceVPClient(string endpointConfigurationName) : 
-                base(endpointConfigurationName) {
-        }
-        
-        public BaseServiceVPClient(string endpointConfigurationName, string remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
-        public BaseServiceVPClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) : 
-                base(endpointConfigurationName, remoteAddress) {
-        }
-        
         public BaseServiceVPClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) : 
                 base(binding, remoteAddress) {
         }

@@ -13,21 +13,6 @@ namespace AbsCompleteTest.GinaBase7
         {
         }
 
-        public BaseServiceVPClient(string endpointConfigurationName) :
-            base(endpointConfigurationName)
-        {
-        }
-
-        public BaseServiceVPClient(string endpointConfigurationName, string remoteAddress) :
-            base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
-        public BaseServiceVPClient(string endpointConfigurationName, System.ServiceModel.EndpointAddress remoteAddress) :
-            base(endpointConfigurationName, remoteAddress)
-        {
-        }
-
         public BaseServiceVPClient(System.ServiceModel.Channels.Binding binding, System.ServiceModel.EndpointAddress remoteAddress) :
             base(binding, remoteAddress)
         {
