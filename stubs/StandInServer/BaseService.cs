@@ -119,7 +119,7 @@ namespace StandInServer
                 dialog.Authenticated = true;
                 dialog.CardReaderId = cardReaderId;
                 box.Vp.authenticationStatus.failedPINAttempts = card.FailedPinAttempts;
-                box.Vp.authenticationStatus.lastLoginDate = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
+                box.Vp.authenticationStatus.lastLoginDate = Box.Now();
                 card.FailedPinAttempts = 0;
                 return box.Vp;
             }
@@ -367,22 +367,12 @@ namespace StandInServer
 
         private Dialog OpenDialog(string dialogId)
         {
-            var dialog = box.OpenDialog(dialogId);
-            if (dialog == null)
-            {
-                throw Faults.Of<DialogException>("UNKNOWN_DIALOG", 1, "Den Dialog " + dialogId + " gibt es nicht oder er ist geschlossen.");
-            }
-            return dialog;
+            return box.OpenDialog<DialogException>(dialogId);
         }
 
         private Dialog AuthenticatedDialog(string dialogId)
         {
-            var dialog = OpenDialog(dialogId);
-            if (!dialog.Authenticated)
-            {
-                throw Faults.Of<DialogException>("NOT_AUTHENTICATED", 3, "Der Dialog " + dialogId + " ist nicht authentifiziert.");
-            }
-            return dialog;
+            return box.AuthenticatedDialog<DialogException, DialogException>(dialogId);
         }
 
         private Ordination Ordination(string ordinationId)

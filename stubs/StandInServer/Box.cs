@@ -103,7 +103,7 @@ namespace StandInServer
             {
                 cardReaderId = readerId, eventType = eventType, cardType = cardType,
                 cardReaderState = CardInReader[readerId] == null ? "EMPTY" : "CARD_PRESENT",
-                timeStamp = DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss"),
+                timeStamp = Now(),
             });
         }
 
@@ -124,11 +124,31 @@ namespace StandInServer
             return Dialogs.Values.Count(d => !d.Closed);
         }
 
-        /// <summary>The open dialog with that id, or null when there is none.</summary>
-        public Dialog OpenDialog(string dialogId)
+        /// <summary>The open dialog with that id; else the fault type given.</summary>
+        public Dialog OpenDialog<TDialogException>(string dialogId) where TDialogException : new()
         {
             Dialog dialog;
-            return dialogId != null && Dialogs.TryGetValue(dialogId, out dialog) && !dialog.Closed ? dialog : null;
+            if (dialogId == null || !Dialogs.TryGetValue(dialogId, out dialog) || dialog.Closed)
+            {
+                throw Faults.Of<TDialogException>("UNKNOWN_DIALOG", 1, "Den Dialog " + dialogId + " gibt es nicht oder er ist geschlossen.");
+            }
+            return dialog;
+        }
+
+        /// <summary>The open, authenticated dialog with that id; else the fault types given.</summary>
+        public Dialog AuthenticatedDialog<TDialogException, TAccessException>(string dialogId) where TDialogException : new() where TAccessException : new()
+        {
+            var dialog = OpenDialog<TDialogException>(dialogId);
+            if (!dialog.Authenticated)
+            {
+                throw Faults.Of<TAccessException>("NOT_AUTHENTICATED", 3, "Der Dialog " + dialogId + " ist nicht authentifiziert.");
+            }
+            return dialog;
+        }
+
+        public static string Now()
+        {
+            return DateTime.Now.ToString("yyyy-MM-ddTHH:mm:ss");
         }
 
         public StoredCard PatientBySvNummer(string svNummer)

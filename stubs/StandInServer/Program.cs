@@ -3,7 +3,6 @@
 // it holds a few card readers, cards and one doctor's data in memory and answers from them.
 //   dotnet run --project stubs/StandInServer -- --urls http://127.0.0.1:5080
 using System;
-using AbsCompleteTest.GinaBase7;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using SoapCore;
@@ -25,9 +24,11 @@ namespace StandInServer
             builder.Services.AddSoapCore();
             builder.Services.AddSingleton<Box>();
             builder.Services.AddSingleton<BaseService>();
-            builder.Services.AddSingleton<IFaultExceptionTransformer>(new FaultWriter(typeof(IBaseServiceVP)));
+            builder.Services.AddSingleton<AbsService>();
+            builder.Services.AddSingleton<IFaultExceptionTransformer>(new FaultWriter(typeof(AbsCompleteTest.GinaBase7.IBaseServiceVP), typeof(AbsCompleteTest.GinaAbs7.IAbsService)));
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<BaseService>("/base", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<AbsService>("/abs", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             return app;
         }
     }

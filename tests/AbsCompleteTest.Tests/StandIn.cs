@@ -26,6 +26,22 @@ namespace AbsCompleteTest.Tests
             return (T)Activator.CreateInstance(typeof(T), new BasicHttpBinding(), new EndpointAddress(url + path));
         }
 
+        private string dialogId;
+
+        /// <summary>A dialog opened on reader 1 and authenticated with the doctor's card, at practice 1.</summary>
+        public string Dialog()
+        {
+            if (dialogId != null)
+            {
+                return dialogId;
+            }
+            var client = Client<GinaBase7.BaseServiceVPClient>("/base");
+            dialogId = client.createDialog("1", new GinaBase7.ProduktInfo { produktId = 7, produktVersion = "2.1" }, null);
+            client.authenticateDialog(dialogId, DoctorCin, DoctorPin, 1, "1");
+            client.setDialogAddress(dialogId, "1");
+            return dialogId;
+        }
+
         public void Dispose()
         {
             app.StopAsync().GetAwaiter().GetResult();
