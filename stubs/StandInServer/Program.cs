@@ -25,10 +25,12 @@ namespace StandInServer
             builder.Services.AddSingleton<Box>();
             builder.Services.AddSingleton<BaseService>();
             builder.Services.AddSingleton<AbsService>();
-            builder.Services.AddSingleton<IFaultExceptionTransformer>(new FaultWriter(typeof(AbsCompleteTest.GinaBase7.IBaseServiceVP), typeof(AbsCompleteTest.GinaAbs7.IAbsService)));
+            builder.Services.AddSingleton<UzeService>();
+            builder.Services.AddSingleton<IFaultExceptionTransformer>(new FaultWriter(typeof(AbsCompleteTest.GinaBase7.IBaseServiceVP), typeof(AbsCompleteTest.GinaAbs7.IAbsService), typeof(AbsCompleteTest.GinaUze2.IUzeService)));
             var app = builder.Build();
             ((IApplicationBuilder)app).UseSoapEndpoint<BaseService>("/base", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             ((IApplicationBuilder)app).UseSoapEndpoint<AbsService>("/abs", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
+            ((IApplicationBuilder)app).UseSoapEndpoint<UzeService>("/uze", new SoapEncoderOptions(), SoapSerializer.XmlSerializer);
             return app;
         }
     }
