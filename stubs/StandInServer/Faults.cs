@@ -47,10 +47,6 @@ namespace StandInServer
 
         public Message ProvideFault(Exception exception, MessageVersion messageVersion, Message requestMessage, ConcurrentXmlNamespaceLookup xmlNamespaceManager)
         {
-            while (exception is TargetInvocationException && exception.InnerException != null)
-            {
-                exception = exception.InnerException;
-            }
             var faultException = exception as FaultException ?? new FaultException(exception.Message);
             var detail = faultException.GetType().IsGenericType ? faultException.GetType().GetProperty("Detail").GetValue(faultException) : null;
             XmlQualifiedName name;
