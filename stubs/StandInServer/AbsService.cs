@@ -75,11 +75,12 @@ namespace StandInServer
                     throw Faults.Of<InvalidParameterBewilligungsanfrageException>("INVALID_REQUEST", 40, "Eine Bewilligungsanfrage braucht die SV-Nummer des Patienten und mindestens eine Verordnung.");
                 }
                 var patient = anfrage.patientenDaten;
-                var card = box.PatientBySvNummer(patient.SVNummer)?.Data;
+                var known = box.PatientBySvNummer(patient.SVNummer);
+                var card = known?.Data;
                 patient.vorname = patient.vorname ?? card?.vorname;
                 patient.nachname = patient.nachname ?? card?.nachname;
                 patient.EKVKNummer = patient.EKVKNummer ?? card?.cin;
-                patient.SVTCode = patient.SVTCode ?? box.PatientBySvNummer(patient.SVNummer)?.SvtCode;
+                patient.SVTCode = patient.SVTCode ?? known?.SvtCode;
                 var now = Box.Now();
                 var answer = new Rueckantwort
                 {

@@ -164,7 +164,7 @@ namespace StandInServer
                     throw Faults.Of<UzeInvalidParameterException>("INVALID_WEISUNGSTYP", 63, "Den Weisungstyp " + request.weisungsTyp + " gibt es nicht.");
                 }
                 var patient = Patient(request.svNummer);
-                var ordinationLa = directory.First(o => o.vpNummer == box.Vp.vpNummer && o.ordinationsId.ToString() == (dialog.OrdinationId ?? "1"));
+                var ordinationLa = OwnOrdination(dialog);
                 var medDaten = request.medizinischeDaten;
                 var referral = new UZEWeisung
                 {
@@ -186,6 +186,12 @@ namespace StandInServer
                 referrals.Add(referral);
                 return referral;
             }
+        }
+
+        /// <summary>The dialog's own practice in the directory (the first one where the dialog has none chosen).</summary>
+        private VpOrdinationInfo OwnOrdination(Dialog dialog)
+        {
+            return directory.First(o => o.vpNummer == box.Vp.vpNummer && o.ordinationsId.ToString() == (dialog.OrdinationId ?? "1"));
         }
 
         private VpOrdinationInfo LeOrdination(string ordinationsIdLe)
@@ -333,7 +339,7 @@ namespace StandInServer
                 {
                     throw Faults.Of<UzeAnspruchException>("OTHER_ANSPRUCH", 66, "Der Anspruch " + request.anspruchId + " gehört nicht zu dieser Weisung.");
                 }
-                var own = directory.First(o => o.vpNummer == box.Vp.vpNummer && o.ordinationsId.ToString() == (dialog.OrdinationId ?? "1"));
+                var own = OwnOrdination(dialog);
                 if ((referral.fachgebietLe != null && referral.fachgebietLe != request.fachgebietEinloesung) || !own.fachgebiete.Contains(request.fachgebietEinloesung))
                 {
                     throw Faults.Of<UzeFachgebietException>("WRONG_FACHGEBIET", 67, "Im Fachgebiet " + request.fachgebietEinloesung + " kann diese Ordination die Weisung nicht einlösen.");
