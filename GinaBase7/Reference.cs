@@ -1,9 +1,200 @@
 namespace AbsCompleteTest.GinaBase7 {
+    using System.Diagnostics;
     using System.Xml.Serialization;
     using System;
+    using System.Runtime.Serialization;
+    using System.CodeDom.Compiler;
     using System.ServiceModel;
     
     
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [KnownTypeAttribute(typeof(CardException))]
+    [KnownTypeAttribute(typeof(AccessException))]
+    [KnownTypeAttribute(typeof(DialogException))]
+    [KnownTypeAttribute(typeof(ServiceException))]
+    [KnownTypeAttribute(typeof(BCardException))]
+    [DataContractAttribute(Name="BaseException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class BaseException : object, System.Runtime.Serialization.IExtensibleDataObject {
+        
+        private System.Runtime.Serialization.ExtensionDataObject extensionDataField;
+        
+        private string codeField;
+        
+        private int errorCodeField;
+        
+        private string messageField;
+        
+        public System.Runtime.Serialization.ExtensionDataObject ExtensionData {
+            get {
+                return this.extensionDataField;
+            }
+            set {
+                this.extensionDataField = value;
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        public string code {
+            get {
+                return this.codeField;
+            }
+            set {
+                this.codeField = value;
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        public int errorCode {
+            get {
+                return this.errorCodeField;
+            }
+            set {
+                this.errorCodeField = value;
+            }
+        }
+        
+        [DataMemberAttribute(IsRequired=true)]
+        public string message {
+            get {
+                return this.messageField;
+            }
+            set {
+                this.messageField = value;
+            }
+        }
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="CardException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class CardException : BaseException {
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="ServiceException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class ServiceException : BaseException {
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="BCardException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class BCardException : BaseException {
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="AccessException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class AccessException : BaseException {
+    }
+    
+    [GeneratedCodeAttribute("System.Runtime.Serialization", "3.0.0.0")]
+    [DataContractAttribute(Name="DialogException", Namespace="http://exceptions.soap.base.client.chipkarte.at")]
+    [DebuggerStepThroughAttribute()]
+    public class DialogException : BaseException {
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://vp.soap.base.client.chipkarte.at")]
+    public class ProduktInfo : object {
+        
+        private int produktIdField;
+        
+        private string produktVersionField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int produktId {
+            get {
+                return this.produktIdField;
+            }
+            set {
+                this.produktIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string produktVersion {
+            get {
+                return this.produktVersionField;
+            }
+            set {
+                this.produktVersionField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://soap.base.client.chipkarte.at")]
+    public class ReaderStatusEvent : object {
+        
+        private string cardReaderIdField;
+        
+        private string cardReaderStateField;
+        
+        private string cardTypeField;
+        
+        private string eventTypeField;
+        
+        private string timeStampField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=0)]
+        public string cardReaderId {
+            get {
+                return this.cardReaderIdField;
+            }
+            set {
+                this.cardReaderIdField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=1)]
+        public string cardReaderState {
+            get {
+                return this.cardReaderStateField;
+            }
+            set {
+                this.cardReaderStateField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=2)]
+        public string cardType {
+            get {
+                return this.cardTypeField;
+            }
+            set {
+                this.cardTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=3)]
+        public string eventType {
+            get {
+                return this.eventTypeField;
+            }
+            set {
+                this.eventTypeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true, Order=4)]
+        public string timeStamp {
+            get {
+                return this.timeStampField;
+            }
+            set {
+                this.timeStampField = value;
+            }
+        }
+    }
+
     [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
     [System.SerializableAttribute()]
     [System.Diagnostics.DebuggerStepThroughAttribute()]
