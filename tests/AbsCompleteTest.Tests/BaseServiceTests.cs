@@ -1,15 +1,15 @@
-// Tests of jobs B1-B6: the Base service through both BaseServiceVPClient classes of the library.
+// Tests of the Base service through both BaseServiceVPClient classes of the library.
 using System.Linq;
 using System.ServiceModel;
 using Xunit;
 
 namespace AbsCompleteTest.Tests
 {
-    public abstract class BaseJobs<TClient, TProduktInfo, TCardException, TDialogException> where TProduktInfo : new()
+    public abstract class BaseServiceTests<TClient, TProduktInfo, TCardException, TDialogException> where TProduktInfo : new()
     {
         protected readonly dynamic client;
 
-        protected BaseJobs(StandIn standIn)
+        protected BaseServiceTests(StandIn standIn)
         {
             client = standIn.Client<TClient>("/base");
         }
@@ -37,7 +37,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B1_Dialog()
+        public void Dialog()
         {
             int before = client.getFreeDialogs().currentDialogsCount;
             string dialogId = client.createDialog("1", new TProduktInfo(), "ext-1");
@@ -56,7 +56,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B2_CardReaders()
+        public void CardReaders()
         {
             Assert.Equal(new[] { "1", "2", "3", "4" }, ((object[])client.getCardReaders()).Select(r => (string)((dynamic)r).id));
             var inserted = client.getReaderStatusEvents(null, null, 0);
@@ -69,7 +69,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B3_ReadCard()
+        public void ReadCard()
         {
             var card = client.getCardData("2");
             Assert.Equal("Huber", (string)card.nachname);
@@ -83,7 +83,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B4_ChangePin()
+        public void ChangePin()
         {
             client.changePin("1", StandIn.DoctorCin, StandIn.DoctorPin, "4321");
             string dialogId = client.createDialog("1", new TProduktInfo(), null);
@@ -96,7 +96,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B5_StatusAndMessages()
+        public void StatusAndMessages()
         {
             string dialogId = OpenDialog();
             Assert.Equal("7", Status(dialogId, "produktId"));
@@ -112,7 +112,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void B6_ReferenceLists()
+        public void ReferenceLists()
         {
             Assert.Equal(new[] { "11", "19" }, ((object[])client.getSVTs()).Select(s => (string)((dynamic)s).code));
             Assert.Equal(3, ((object[])client.getFachgebiete()).Length);
@@ -137,16 +137,16 @@ namespace AbsCompleteTest.Tests
         }
     }
 
-    public class GinaBase7Jobs : BaseJobs<GinaBase7.BaseServiceVPClient, GinaBase7.ProduktInfo, GinaBase7.CardException, GinaBase7.DialogException>, IClassFixture<StandIn>
+    public class GinaBase7BaseServiceTests : BaseServiceTests<GinaBase7.BaseServiceVPClient, GinaBase7.ProduktInfo, GinaBase7.CardException, GinaBase7.DialogException>, IClassFixture<StandIn>
     {
-        public GinaBase7Jobs(StandIn standIn) : base(standIn)
+        public GinaBase7BaseServiceTests(StandIn standIn) : base(standIn)
         {
         }
     }
 
-    public class GinaBaseSvcJobs : BaseJobs<GinaBaseSvc.BaseServiceVPClient, GinaBaseSvc.ProduktInfo, GinaBaseSvc.CardException, GinaBaseSvc.DialogException>, IClassFixture<StandIn>
+    public class GinaBaseSvcBaseServiceTests : BaseServiceTests<GinaBaseSvc.BaseServiceVPClient, GinaBaseSvc.ProduktInfo, GinaBaseSvc.CardException, GinaBaseSvc.DialogException>, IClassFixture<StandIn>
     {
-        public GinaBaseSvcJobs(StandIn standIn) : base(standIn)
+        public GinaBaseSvcBaseServiceTests(StandIn standIn) : base(standIn)
         {
         }
     }

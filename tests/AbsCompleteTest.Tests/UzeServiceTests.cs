@@ -1,4 +1,4 @@
-// Tests of jobs U1-U8: the UZE service through UzeServiceClient against the stand-in.
+// Tests of the UZE service through UzeServiceClient against the stand-in.
 using System;
 using System.Linq;
 using System.ServiceModel;
@@ -7,14 +7,14 @@ using Xunit;
 
 namespace AbsCompleteTest.Tests
 {
-    public class UzeJobs : IClassFixture<StandIn>
+    public class UzeServiceTests : IClassFixture<StandIn>
     {
         private const string Anna = "1234010180";
         private const string Karl = "2345150375";
         private readonly UzeServiceClient client;
         private readonly string dialogId;
 
-        public UzeJobs(StandIn standIn)
+        public UzeServiceTests(StandIn standIn)
         {
             client = standIn.Client<UzeServiceClient>("/uze");
             dialogId = standIn.Dialog();
@@ -30,7 +30,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U1_StatusAndReferenceLists()
+        public void StatusAndReferenceLists()
         {
             Assert.Contains(client.checkStatus(dialogId), p => p.key == "dialogId" && p.value == dialogId);
             Assert.Equal(new[] { "01", "07", "12" }, client.getFachgebieteZo().Select(p => p.code));
@@ -42,7 +42,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U2_Entitlement()
+        public void Entitlement()
         {
             var resp = client.acquireAnspruchSvPerson(dialogId, "2", new AnspruchSvPersonReq { svNummer = Anna, weisungsTyp = "UEW" });
             Assert.Equal("Huber", resp.svPatient.zuname);
@@ -51,14 +51,14 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U3_FindReceivingPractice()
+        public void FindReceivingPractice()
         {
             Assert.Equal(new[] { "034567" }, client.searchLeForZo(dialogId, new LeForZoSearchReq { fachgebiet = "07", zunameVp = "st" }).Select(o => o.vpNummer));
             Assert.Equal(new long[] { 1, 41 }, client.searchLeForZo(dialogId, new LeForZoSearchReq { fachgebiet = "07" }).Select(o => o.ordinationsId));
         }
 
         [Fact]
-        public void U4_IssueReferral()
+        public void IssueReferral()
         {
             var uze = Store(Anna, "12", "31");
             Assert.Equal(1, uze.version);
@@ -70,7 +70,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U5_IssuedReferrals()
+        public void IssuedReferrals()
         {
             var first = Store(Karl, "12");
             var second = Store(Karl, "07");
@@ -93,7 +93,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U6_RedeemReferral()
+        public void RedeemReferral()
         {
             var uze = Store(Anna, "07");
             var found = client.searchRealizableUze(dialogId, "2", new RealizableUzeSearchReq { fachgebiet = "07" });
@@ -106,22 +106,21 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void U7_RedeemedReferrals()
+        public void RedeemedReferrals()
         {
-            const string svNummer = Karl;
-            var uze = Store(svNummer, "01");
+            var uze = Store(Karl, "01");
             var ticket = client.searchRealizableUze(dialogId, "3", new RealizableUzeSearchReq()).ecardTicket;
             client.realizeUze(dialogId, new RealizeUzeReq { uzeId = uze.uzeId, version = 1, ecardTicket = ticket, fachgebietEinloesung = "01" });
-            Assert.Contains(client.searchUzeLe(dialogId, "3", new UzeLeSearchReq { svNummer = svNummer }), u => u.uzeId == uze.uzeId);
+            Assert.Contains(client.searchUzeLe(dialogId, "3", new UzeLeSearchReq { svNummer = Karl }), u => u.uzeId == uze.uzeId);
             Assert.Contains(client.searchModifiableUzeLe(dialogId, "3", new ModifiableUzeLeSearchReq { uzeCode = uze.uzeCode }).modifizierbareUze, m => m.uze.uzeId == uze.uzeId);
             var undone = client.cancelUzeLe(dialogId, uze.uzeId, 2);
             Assert.Equal("AUSGESTELLT", undone.status);
             Assert.Null(undone.ordinationLe);
-            Assert.DoesNotContain(client.searchUzeLe(dialogId, "3", new UzeLeSearchReq { svNummer = svNummer }) ?? new UZEWeisung[0], u => u.uzeId == uze.uzeId);
+            Assert.DoesNotContain(client.searchUzeLe(dialogId, "3", new UzeLeSearchReq { svNummer = Karl }) ?? new UZEWeisung[0], u => u.uzeId == uze.uzeId);
         }
 
         [Fact]
-        public void U8_InformationSheetAndAttachment()
+        public void InformationSheetAndAttachment()
         {
             var uze = Store(Anna, "12");
             var sheet = client.preparePatientenInformationsBlatt(dialogId, new VpOrdinationInfoPIB { vornameVp = "Eva", zunameVp = "Berger", adresse = "Hauptstraße 1, 1010 Wien", ordinationsZeiten = "Mo-Fr 8-12" }, uze);

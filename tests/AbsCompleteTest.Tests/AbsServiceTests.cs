@@ -1,4 +1,4 @@
-// Tests of jobs A1-A6: the ABS service through AbsServiceClient against the stand-in.
+// Tests of the ABS service through AbsServiceClient against the stand-in.
 using System;
 using System.Linq;
 using System.ServiceModel;
@@ -7,16 +7,14 @@ using Xunit;
 
 namespace AbsCompleteTest.Tests
 {
-    public class AbsJobs : IClassFixture<StandIn>
+    public class AbsServiceTests : IClassFixture<StandIn>
     {
         private const string Anna = "1234010180";
-        private readonly StandIn standIn;
         private readonly AbsServiceClient client;
         private readonly string dialogId;
 
-        public AbsJobs(StandIn standIn)
+        public AbsServiceTests(StandIn standIn)
         {
-            this.standIn = standIn;
             client = standIn.Client<AbsServiceClient>("/abs");
             dialogId = standIn.Dialog();
         }
@@ -32,14 +30,14 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void A1_StatusAndInsurers()
+        public void StatusAndInsurers()
         {
             Assert.Contains(client.checkStatus(dialogId), p => p.key == "dialogId" && p.value == dialogId);
             Assert.Equal(new[] { "ÖGK", "SVS" }, client.getSVTs().Select(s => s.kurzbezeichnung));
         }
 
         [Fact]
-        public void A2_SubmitRequest()
+        public void SubmitRequest()
         {
             var antwort = client.sendenAnfrage(dialogId, Anfrage(Anna, Verordnung("1111111", 2, "chronisch", "N"), Verordnung("2222222", 1, "akut", "N")), "2");
             Assert.False(string.IsNullOrEmpty(antwort.id));
@@ -48,7 +46,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void A3_ListRequestsByFilter()
+        public void ListRequestsByFilter()
         {
             var id = client.sendenAnfrage(dialogId, Anfrage(Anna, Verordnung("1111111", 2, "chronisch", "N"), Verordnung("2222222", 1, "akut", "N")), "2").id;
             var today = DateTime.Today.ToString("yyyy-MM-dd");
@@ -62,7 +60,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void A4_FetchAnswer()
+        public void FetchAnswer()
         {
             var id = client.sendenAnfrage(dialogId, Anfrage(Anna, Verordnung("1111111", 2, "chronisch", "N"), Verordnung("2222222", 1, null, "N")), "2").id;
             var antwort = client.getRueckantwort(dialogId, id);
@@ -73,7 +71,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void A5_LongTermApprovals()
+        public void LongTermApprovals()
         {
             const string karl = "2345150375";
             client.sendenAnfrage(dialogId, Anfrage(karl, Verordnung("3333333", 6, "Dauertherapie", "J"), Verordnung("4444444", 3, "Dauertherapie", "J")), "3");
@@ -84,7 +82,7 @@ namespace AbsCompleteTest.Tests
         }
 
         [Fact]
-        public void A6_FollowUpPrescription()
+        public void FollowUpPrescription()
         {
             const string svNummer = "3456010190";
             client.sendenAnfrage(dialogId, Anfrage(svNummer, Verordnung("5555555", 4, "Dauertherapie", "J")), "2");
