@@ -51,7 +51,7 @@ public static class Example
             }
         }
 
-        var dialogId = baseClient.createDialog(doctorReader, new AbsCompleteTest.GinaBase7.ProduktInfo { produktId = 1, produktVersion = "1.0" }, null);
+        var dialogId = baseClient.createDialog(doctorReader, new ProduktInfo { produktId = 1, produktVersion = "1.0" }, null);
         var vp = baseClient.authenticateDialog(dialogId, doctor.cin, DoctorPin, 1, doctorReader);
         Console.WriteLine("Dialog {0}: authenticated as {1} {2} {3} (VP {4})", dialogId, vp.titelVorne, vp.vorname, vp.nachname, vp.vpNummer);
         var practice = vp.ordination.First();

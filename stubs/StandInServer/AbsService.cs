@@ -201,25 +201,24 @@ namespace StandInServer
             lock (box.Lock)
             {
                 Dialog(dialogId);
-                var parameter = ausstellungsParameter;
-                if (string.IsNullOrEmpty(parameter?.SVNRPatient) || parameter.beantragteAbgabemenge <= 0)
+                if (string.IsNullOrEmpty(ausstellungsParameter?.SVNRPatient) || ausstellungsParameter.beantragteAbgabemenge <= 0)
                 {
                     throw Faults.Of<InvalidParameterBewilligungsanfrageException>("INVALID_FOLLOW_UP", 45, "Eine Folgeverordnung braucht die SV-Nummer des Patienten und eine Menge über 0.");
                 }
-                var approval = approvals.FirstOrDefault(a => a.Patient.SVNummer == parameter.SVNRPatient && a.Verordnung.medikament?.pharmanummer == parameter.pharmanummer && a.Open > 0);
+                var approval = approvals.FirstOrDefault(a => a.Patient.SVNummer == ausstellungsParameter.SVNRPatient && a.Verordnung.medikament?.pharmanummer == ausstellungsParameter.pharmanummer && a.Open > 0);
                 if (approval == null)
                 {
-                    throw Fault("NO_APPROVAL", 46, "Für " + parameter.pharmanummer + " hat der Patient keine Langzeitbewilligung mit offener Menge.");
+                    throw Fault("NO_APPROVAL", 46, "Für " + ausstellungsParameter.pharmanummer + " hat der Patient keine Langzeitbewilligung mit offener Menge.");
                 }
-                int granted = Math.Min(parameter.beantragteAbgabemenge, approval.Open);
+                int granted = Math.Min(ausstellungsParameter.beantragteAbgabemenge, approval.Open);
                 var today = DateTime.Today.ToString("yyyy-MM-dd");
                 approval.IssuedToday = (approval.LastIssued == today ? approval.IssuedToday : 0) + granted;
                 approval.LastIssued = today;
                 approval.Open -= granted;
                 return new FolgeverordnungsAusstellungsErgebnis
                 {
-                    SVNRPatient = approval.Patient.SVNummer, SVTCode = parameter.SVTCode ?? approval.Patient.SVTCode, vornamePatient = approval.Patient.vorname,
-                    nachnamePatient = approval.Patient.nachname, medikamentName = approval.Verordnung.medikament?.name, pharmanummer = parameter.pharmanummer,
+                    SVNRPatient = approval.Patient.SVNummer, SVTCode = ausstellungsParameter.SVTCode ?? approval.Patient.SVTCode, vornamePatient = approval.Patient.vorname,
+                    nachnamePatient = approval.Patient.nachname, medikamentName = approval.Verordnung.medikament?.name, pharmanummer = ausstellungsParameter.pharmanummer,
                     bewilligteAbgabemenge = granted, referenzNr = "FV" + (++followUps).ToString("D6"),
                 };
             }
