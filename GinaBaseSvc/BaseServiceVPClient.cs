@@ -1,4 +1,205 @@
 namespace AbsCompleteTest.GinaBaseSvc {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getCardReaders", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getCardReadersRequest {
+        
+        public getCardReadersRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getCardReadersResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getCardReadersResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getCardReadersReturn", IsNullable=true)]
+        public AbsCompleteTest.GinaBaseSvc.CardReader[] getCardReadersReturn;
+        
+        public getCardReadersResponse() {
+        }
+        
+        public getCardReadersResponse(AbsCompleteTest.GinaBaseSvc.CardReader[] getCardReadersReturn) {
+            this.getCardReadersReturn = getCardReadersReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getExtendedCardData", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getExtendedCardDataRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        public string cardReaderId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=1)]
+        public string CIN;
+        
+        public getExtendedCardDataRequest() {
+        }
+        
+        public getExtendedCardDataRequest(string cardReaderId, string CIN) {
+            this.cardReaderId = cardReaderId;
+            this.CIN = CIN;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getExtendedCardDataResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getExtendedCardDataResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getExtendedCardDataReturn", IsNullable=true)]
+        public AbsCompleteTest.GinaBaseSvc.Property[] getExtendedCardDataReturn;
+        
+        public getExtendedCardDataResponse() {
+        }
+        
+        public getExtendedCardDataResponse(AbsCompleteTest.GinaBaseSvc.Property[] getExtendedCardDataReturn) {
+            this.getExtendedCardDataReturn = getExtendedCardDataReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkStatus", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class checkStatusRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        public string dialogId;
+        
+        public checkStatusRequest() {
+        }
+        
+        public checkStatusRequest(string dialogId) {
+            this.dialogId = dialogId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="checkStatusResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class checkStatusResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("checkStatusReturn")]
+        public AbsCompleteTest.GinaBaseSvc.Property[] checkStatusReturn;
+        
+        public checkStatusResponse() {
+        }
+        
+        public checkStatusResponse(AbsCompleteTest.GinaBaseSvc.Property[] checkStatusReturn) {
+            this.checkStatusReturn = checkStatusReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMessages", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getMessagesRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        public string dialogId;
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=1)]
+        public bool newOnly;
+        
+        public getMessagesRequest() {
+        }
+        
+        public getMessagesRequest(string dialogId, bool newOnly) {
+            this.dialogId = dialogId;
+            this.newOnly = newOnly;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getMessagesResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getMessagesResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getMessagesReturn")]
+        public AbsCompleteTest.GinaBaseSvc.Message[] getMessagesReturn;
+        
+        public getMessagesResponse() {
+        }
+        
+        public getMessagesResponse(AbsCompleteTest.GinaBaseSvc.Message[] getMessagesReturn) {
+            this.getMessagesReturn = getMessagesReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getVertraege", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getVertraegeRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        public string dialogId;
+        
+        public getVertraegeRequest() {
+        }
+        
+        public getVertraegeRequest(string dialogId) {
+            this.dialogId = dialogId;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getVertraegeResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getVertraegeResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getVertraegeReturn")]
+        public AbsCompleteTest.GinaBaseSvc.VertragsDaten[] getVertraegeReturn;
+        
+        public getVertraegeResponse() {
+        }
+        
+        public getVertraegeResponse(AbsCompleteTest.GinaBaseSvc.VertragsDaten[] getVertraegeReturn) {
+            this.getVertraegeReturn = getVertraegeReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getSVTs", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getSVTsRequest {
+        
+        public getSVTsRequest() {
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getSVTsResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getSVTsResponse {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://vp.soap.base.client.chipkarte.at", Order=0)]
+        [System.Xml.Serialization.XmlElementAttribute("getSVTsReturn")]
+        public AbsCompleteTest.GinaBaseSvc.SvtProperty[] getSVTsReturn;
+        
+        public getSVTsResponse() {
+        }
+        
+        public getSVTsResponse(AbsCompleteTest.GinaBaseSvc.SvtProperty[] getSVTsReturn) {
+            this.getSVTsReturn = getSVTsReturn;
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="getFachgebiete", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
+    public partial class getFachgebieteRequest {
+        
+        public getFachgebieteRequest() {
+        }
+    }
+    
     [System.ServiceModel.MessageContract(WrapperName="getFachgebieteResponse", WrapperNamespace="http://vp.soap.base.client.chipkarte.at", IsWrapped=true)]
     [System.Diagnostics.DebuggerStepThrough()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
